@@ -18,8 +18,9 @@ namespace StartScreenAnimationsTweaker.Tests
         static readonly string[] Sliders = {
             "Launcher_SessionLogin_IndividualTower_Offset", "Launcher_SessionLogin_Tower_Offset",
             "Launcher_SessionLogin_Icon_Offset", "Launcher_SessionLogin_IconText_Offset" };
+        static readonly string[] Names = Sliders.Concat(new[] { OnShow }).ToArray();
 
-        readonly RegistryRestorer saved = new RegistryRestorer(Grid, Sliders.Concat(new[] { OnShow }).ToArray());
+        readonly RegistryRestorer saved = new RegistryRestorer(Grid, Names);
         readonly Form1 form = new Form1();
 
         public void Dispose()
@@ -59,8 +60,8 @@ namespace StartScreenAnimationsTweaker.Tests
         {
             using (RegistryKey k = Registry.CurrentUser.OpenSubKey(Grid))
             {
-                Assert.Equal(values, Sliders.Concat(new[] { OnShow }).Select(n => (int?)k.GetValue(n)).ToArray());
-                foreach (string n in Sliders.Concat(new[] { OnShow }))
+                Assert.Equal(values, Names.Select(n => (int?)k.GetValue(n)).ToArray());
+                foreach (string n in Names)
                     if (k.GetValue(n) != null) Assert.Equal(RegistryValueKind.DWord, k.GetValueKind(n));
             }
         }

@@ -59,9 +59,9 @@ namespace StartScreenAnimationsTweaker.Tests
         [InlineData(null, 5)]
         public void LoadShowsTheStoredValueOr5WhenThereIsNone(int? stored, int shown)
         {
-            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Accent))
-                if (stored == null) k.DeleteValue("Parallax", false);
-                else k.SetValue("Parallax", stored, RegistryValueKind.DWord);
+            if (stored != null) Store(stored.Value);
+            else using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Accent))
+                k.DeleteValue("Parallax", false);
             ShowAndClick(null);
             Assert.Equal(shown, Slider().Value);
         }
