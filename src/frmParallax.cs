@@ -78,18 +78,19 @@ namespace StartScreenAnimationsTweaker {
         }
 
         /// <summary>
-        /// Kills every process whose lowercased name starts with "explorer", waits 1000 ms, and
-        /// starts explorer.exe only if none is running by then.
+        /// Kills every process in this session whose lowercased name starts with "explorer", waits
+        /// 1000 ms, and starts explorer.exe only if none is running in this session by then.
         /// </summary>
         void RestartExplorer() {
+            int session = Process.GetCurrentProcess().SessionId;
             foreach (Process p in Process.GetProcesses()) {
-                if (p.ProcessName.ToLower().StartsWith("explorer")) p.Kill();
+                if (p.SessionId == session && p.ProcessName.ToLower().StartsWith("explorer")) p.Kill();
             }
             System.Threading.Thread.Sleep(1000);
             bool bFound = false;
             foreach (Process p in Process.GetProcesses())
             {
-                if (p.ProcessName.ToLower().StartsWith("explorer")) {
+                if (p.SessionId == session && p.ProcessName.ToLower().StartsWith("explorer")) {
                     bFound = true;
                     break;
                 }
