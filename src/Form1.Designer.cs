@@ -148,7 +148,7 @@ namespace StartScreenAnimationsTweaker {
             this.btnParallax.TabIndex = 9;
             this.btnParallax.Text = "Tune up the Parallax effect...";
             this.btnParallax.UseVisualStyleBackColor = true;
-            this.btnParallax.Click += new System.EventHandler(this.button1_Click);
+            this.btnParallax.Click += new System.EventHandler(this.btnParallax_Click);
             // 
             // Launcher_SessionLogin_IndividualTower_Offset
             // 

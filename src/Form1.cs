@@ -138,7 +138,7 @@ namespace StartScreenAnimationsTweaker {
             System.Diagnostics.Process.Start("http://dradavia.example");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnParallax_Click(object sender, EventArgs e)
         {
             frmParallax f = new frmParallax();
             f.ShowDialog(this);
