@@ -16,17 +16,17 @@ namespace StartScreenAnimationsTweaker {
         /// </summary>
         void ReadSettings()
         {
-            RegistryKey sk2;
-            sk2 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ImmersiveShell\Grid");
-            if (sk2 != null)
+            RegistryKey key;
+            key = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ImmersiveShell\Grid");
+            if (key != null)
             {
                 // Only a stored value of exactly 1 counts as checked.
-                this.Launcher_SessionLoginAnimation_OnShow.Checked = (1 == ((int)sk2.GetValue("Launcher_SessionLoginAnimation_OnShow", 0)));
-                this.Launcher_SessionLogin_IndividualTower_Offset.Value = (int)sk2.GetValue("Launcher_SessionLogin_IndividualTower_Offset", 0);
-                this.Launcher_SessionLogin_Tower_Offset.Value = (int)sk2.GetValue("Launcher_SessionLogin_Tower_Offset", 0);
-                this.Launcher_SessionLogin_IconText_Offset.Value = (int)sk2.GetValue("Launcher_SessionLogin_IconText_Offset", 0);
-                this.Launcher_SessionLogin_Icon_Offset.Value = (int)sk2.GetValue("Launcher_SessionLogin_Icon_Offset", 0);
-                sk2.Close();
+                this.Launcher_SessionLoginAnimation_OnShow.Checked = (1 == ((int)key.GetValue("Launcher_SessionLoginAnimation_OnShow", 0)));
+                this.Launcher_SessionLogin_IndividualTower_Offset.Value = (int)key.GetValue("Launcher_SessionLogin_IndividualTower_Offset", 0);
+                this.Launcher_SessionLogin_Tower_Offset.Value = (int)key.GetValue("Launcher_SessionLogin_Tower_Offset", 0);
+                this.Launcher_SessionLogin_IconText_Offset.Value = (int)key.GetValue("Launcher_SessionLogin_IconText_Offset", 0);
+                this.Launcher_SessionLogin_Icon_Offset.Value = (int)key.GetValue("Launcher_SessionLogin_Icon_Offset", 0);
+                key.Close();
             }
         }
 
@@ -36,19 +36,19 @@ namespace StartScreenAnimationsTweaker {
         /// </summary>
         void SaveSettings()
         {
-            RegistryKey sk2;
-            sk2 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ImmersiveShell\Grid");
-            if (sk2 != null)
+            RegistryKey key;
+            key = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ImmersiveShell\Grid");
+            if (key != null)
             {
                 // The checkbox is stored as 1 or 0, matching the test in ReadSettings.
-                sk2.SetValue("Launcher_SessionLoginAnimation_OnShow", this.Launcher_SessionLoginAnimation_OnShow.Checked ? 1 : 0, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLoginAnimation_OnShow", this.Launcher_SessionLoginAnimation_OnShow.Checked ? 1 : 0, RegistryValueKind.DWord);
 
-                sk2.SetValue("Launcher_SessionLogin_IndividualTower_Offset", this.Launcher_SessionLogin_IndividualTower_Offset.Value, RegistryValueKind.DWord);
-                sk2.SetValue("Launcher_SessionLogin_Tower_Offset", this.Launcher_SessionLogin_Tower_Offset.Value, RegistryValueKind.DWord);
-                sk2.SetValue("Launcher_SessionLogin_IconText_Offset", this.Launcher_SessionLogin_IconText_Offset.Value, RegistryValueKind.DWord);
-                sk2.SetValue("Launcher_SessionLogin_Icon_Offset", this.Launcher_SessionLogin_Icon_Offset.Value, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLogin_IndividualTower_Offset", this.Launcher_SessionLogin_IndividualTower_Offset.Value, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLogin_Tower_Offset", this.Launcher_SessionLogin_Tower_Offset.Value, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLogin_IconText_Offset", this.Launcher_SessionLogin_IconText_Offset.Value, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLogin_Icon_Offset", this.Launcher_SessionLogin_Icon_Offset.Value, RegistryValueKind.DWord);
               
-                sk2.Close();
+                key.Close();
             }
         }
 
@@ -58,18 +58,18 @@ namespace StartScreenAnimationsTweaker {
         /// </summary>
         void SetRecommended()
         {
-            RegistryKey sk2;
-            sk2 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ImmersiveShell\Grid");
-            if (sk2 != null)
+            RegistryKey key;
+            key = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ImmersiveShell\Grid");
+            if (key != null)
             {
-                sk2.SetValue("Launcher_SessionLoginAnimation_OnShow", 1, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLoginAnimation_OnShow", 1, RegistryValueKind.DWord);
 
-                sk2.SetValue("Launcher_SessionLogin_IndividualTower_Offset", 1000, RegistryValueKind.DWord);
-                sk2.SetValue("Launcher_SessionLogin_Tower_Offset", 100, RegistryValueKind.DWord);
-                sk2.SetValue("Launcher_SessionLogin_IconText_Offset", 2000, RegistryValueKind.DWord);
-                sk2.SetValue("Launcher_SessionLogin_Icon_Offset", 1000, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLogin_IndividualTower_Offset", 1000, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLogin_Tower_Offset", 100, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLogin_IconText_Offset", 2000, RegistryValueKind.DWord);
+                key.SetValue("Launcher_SessionLogin_Icon_Offset", 1000, RegistryValueKind.DWord);
 
-                sk2.Close();
+                key.Close();
             }
         }
 
@@ -78,16 +78,16 @@ namespace StartScreenAnimationsTweaker {
         /// already missing does not throw.
         /// </summary>
         void ResetToDefaults() {
-            RegistryKey sk2;
-            sk2 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ImmersiveShell\Grid");
-            if (sk2 != null)
+            RegistryKey key;
+            key = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\ImmersiveShell\Grid");
+            if (key != null)
             {
-                sk2.DeleteValue("Launcher_SessionLoginAnimation_OnShow", false);
-                sk2.DeleteValue("Launcher_SessionLogin_IndividualTower_Offset", false);
-                sk2.DeleteValue("Launcher_SessionLogin_Tower_Offset", false);
-                sk2.DeleteValue("Launcher_SessionLogin_IconText_Offset", false);
-                sk2.DeleteValue("Launcher_SessionLogin_Icon_Offset", false);
-                sk2.Close();
+                key.DeleteValue("Launcher_SessionLoginAnimation_OnShow", false);
+                key.DeleteValue("Launcher_SessionLogin_IndividualTower_Offset", false);
+                key.DeleteValue("Launcher_SessionLogin_Tower_Offset", false);
+                key.DeleteValue("Launcher_SessionLogin_IconText_Offset", false);
+                key.DeleteValue("Launcher_SessionLogin_Icon_Offset", false);
+                key.Close();
             }
 
         }

@@ -16,36 +16,36 @@ namespace StartScreenAnimationsTweaker {
         /// </summary>
         void ReadSettings()
         {
-            RegistryKey sk2;
-            sk2 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\VisualEffects\Accent");
-            if (sk2 != null)
+            RegistryKey key;
+            key = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\VisualEffects\Accent");
+            if (key != null)
             {
-                this.Parallax.Value = (int)sk2.GetValue("Parallax", 5);
-                sk2.Close();
+                this.Parallax.Value = (int)key.GetValue("Parallax", 5);
+                key.Close();
             }
         }
 
         void SaveSettings()
         {
-            RegistryKey sk2;
-            sk2 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\VisualEffects\Accent");
-            if (sk2 != null)
+            RegistryKey key;
+            key = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\VisualEffects\Accent");
+            if (key != null)
             {
-                sk2.SetValue("Parallax", this.Parallax.Value, RegistryValueKind.DWord);
-                sk2.Close();
+                key.SetValue("Parallax", this.Parallax.Value, RegistryValueKind.DWord);
+                key.Close();
             }
 
         }
 
         void ResetSettings() {
-            RegistryKey sk2;
-            sk2 = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\VisualEffects\Accent");
-            if (sk2 != null)
+            RegistryKey key;
+            key = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\VisualEffects\Accent");
+            if (key != null)
             {
                 // The false argument means a missing value does not throw. The next read then
                 // shows 5.
-                sk2.DeleteValue("Parallax", false);
-                sk2.Close();
+                key.DeleteValue("Parallax", false);
+                key.Close();
             }
 
         }
