@@ -91,14 +91,14 @@ namespace StartScreenAnimationsTweaker {
             }
 
         }
-        ToolTip t = new ToolTip();
+        ToolTip toolTip = new ToolTip();
         private void Form1_Load(object sender, EventArgs e) {
             this.Text = (ProductName + " " + ProductVersion);
             Icon = System.Drawing.Icon.ExtractAssociatedIcon(Application.ExecutablePath);
             // The controls are filled only after InitializeComponent has created them, and the
             // title and icon are set first.
             ReadSettings();
-            t.SetToolTip(btnParallax, "Tune up the Start Screen background's scroll speed");
+            toolTip.SetToolTip(btnParallax, "Tune up the Start Screen background's scroll speed");
         }
 
         private void btnExit_Click(object sender, EventArgs e)
