@@ -86,7 +86,7 @@ namespace StartScreenAnimationsTweaker {
             foreach (Process p in Process.GetProcesses()) {
                 if (p.SessionId == session && p.ProcessName.ToLower().StartsWith("explorer")) p.Kill();
             }
-            System.Threading.Thread.Sleep(1000);
+            Thread.Sleep(1000);
             bool bFound = false;
             foreach (Process p in Process.GetProcesses())
             {
